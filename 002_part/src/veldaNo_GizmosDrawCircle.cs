@@ -70,7 +70,7 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
 
 			         foreach(Collider foundCollider in foundColliders)
 			         {
-			             bounds.Encapsulate (foundCollider.collider.bounds);
+			             bounds.Encapsulate (foundCollider.bounds);
 			         }
 		      	}
 			}

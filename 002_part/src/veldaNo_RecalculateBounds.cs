@@ -14,7 +14,7 @@ public class veldaNo_RecalculateBounds : uScriptLogic
    {
       // Reading mesh rather than sharedMesh gives this object its own copy, so other objects using
       // the same asset are left alone.
-      Mesh mesh = Target.GetComponent<MeshFilter>().mesh;
+      Mesh mesh = Target.GetComponent<MeshFilter>() != null ? Target.GetComponent<MeshFilter>().mesh : null;
 
 	  if(mesh != null)
 		  mesh.RecalculateBounds();
