@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled","")]
-[System.Serializable]
 public partial class API_i6 : uScriptLogic
 {
     /// <summary>

@@ -1,0 +1,6 @@
+// Stand-in for uScript's uScriptCode: the MonoBehaviour base of a graph's component wrapper (X_Component).
+using UnityEngine;
+
+public class uScriptCode : MonoBehaviour
+{
+}
