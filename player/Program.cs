@@ -8,7 +8,8 @@ using UnityEngine;
 
 public static class Player
 {
-   public const float Step = 0.02f;
+   // 1/64 s: a step that binary floats hold exactly, so game time sums without rounding.
+   public const float Step = 1f / 64;
 
    public static void Main(string[] args)
    {
@@ -20,11 +21,13 @@ public static class Player
       }
    }
 
-   // Registers the scenes and loads the first one, as Unity does when the game starts.
+   // Registers the scenes and loads the first one on a landscape phone, as Unity does when the game starts.
    public static void Begin()
    {
+      EngineHost.SetScreen(1280, 720, 320);
       Scenes.Register();
       EngineHost.LoadScene("Garage");
+      EngineHost.Step(Step);
    }
 
    // Runs one command; false once the player has quit.
@@ -38,7 +41,14 @@ public static class Player
          {
             case "wait": EngineHost.Wait(Number(w[1]), Step); break;
             case "show": Show(); break;
+            case "tap": EngineHost.Touch(EngineHost.ScreenPointOf(Named(w[1]))); Frames(2); break;
+            case "click": EngineHost.MouseDown(EngineHost.ScreenPointOf(Named(w[1]))); Frames(2); break;
+            case "key": EngineHost.Key((KeyCode)Enum.Parse(typeof(KeyCode), w[1], true)); Frames(2); break;
+            case "focus": EngineHost.Focus(bool.Parse(w[1])); break;
+            case "move": Named(w[1]).transform.position = new Vector3(Number(w[2]), Number(w[3]), Number(w[4])); break;
+            case "rpm": Named("Tractor").GetComponent<Drivetrain>().rpm = Number(w[1]); break;
             case "screen": EngineHost.SetScreen((int)Number(w[1]), (int)Number(w[2]), Number(w[3])); break;
+            case "load": EngineHost.LoadScene(w[1]); Frames(1); break;
             case "quit": EngineHost.Quit(); return false;
             default: EngineHost.Print("unknown command: " + w[0]); break;
          }
@@ -51,11 +61,44 @@ public static class Player
       {
          EngineHost.Print("missing argument: " + line.Trim());
       }
+      catch (ArgumentException)
+      {
+         EngineHost.Print("not a key or value: " + line.Trim());
+      }
       catch (FormatException)
       {
          EngineHost.Print("not a number: " + line.Trim());
       }
       return true;
+   }
+
+   static void Frames(int count)
+   {
+      for (int i = 0; i < count; i++) EngineHost.Step(Step);
+   }
+
+   // The object of that name, an active one first.
+   static GameObject Named(string name)
+   {
+      GameObject found = GameObject.Find(name);
+      if (found != null) return found;
+      foreach (GameObject root in EngineHost.Roots())
+      {
+         found = Search(root, name);
+         if (found != null) return found;
+      }
+      throw new PlayerError("no object named " + name);
+   }
+
+   static GameObject Search(GameObject go, string name)
+   {
+      if (go.name == name) return go;
+      for (int i = 0; i < go.transform.childCount; i++)
+      {
+         GameObject found = Search(go.transform.GetChild(i).gameObject, name);
+         if (found != null) return found;
+      }
+      return null;
    }
 
    static float Number(string s)
@@ -86,6 +129,22 @@ public static class Player
       if (go.transform.localScale != Vector3.one) s.Append(" scale " + V(go.transform.localScale));
       GUIText guiText = go.GetComponent<GUIText>();
       if (guiText != null) s.Append(" text \"" + guiText.text.Replace("\n", " | ") + "\"");
+      UILabel label = go.GetComponent<UILabel>();
+      if (label != null) s.Append(" label \"" + label.text + "\"" + (label.enabled ? "" : " (off)"));
+      if (go.GetComponent<UISprite>() != null && !go.GetComponent<UISprite>().enabled) s.Append(" sprite off");
+      if (go.GetComponent<UITexture>() != null) s.Append(go.GetComponent<UITexture>().enabled ? " texture on" : " texture off");
+      Collider collider = go.GetComponent<Collider>();
+      if (collider != null && !collider.enabled) s.Append(" collider off");
+      Renderer renderer = go.GetComponent<Renderer>();
+      if (renderer != null)
+      {
+         if (!renderer.enabled) s.Append(" renderer off");
+         Material material = renderer.sharedMaterial;
+         if (material != null) s.Append(" material " + material.name);
+         if (material != null && material.mainTextureOffset != Vector2.zero) s.Append(" offset (" + F(material.mainTextureOffset.x) + ", " + F(material.mainTextureOffset.y) + ")");
+      }
+      AudioSource audio = go.GetComponent<AudioSource>();
+      if (audio != null && audio.pitch != 1) s.Append(" pitch " + F(audio.pitch));
       EngineHost.Print(s.ToString());
       for (int i = 0; i < go.transform.childCount; i++)
       {

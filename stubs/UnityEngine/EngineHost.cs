@@ -86,8 +86,10 @@ namespace UnityEngine
          scenes.Add(new Scene { name = name, index = index, build = build });
       }
 
+      // A GameObject registered here is a prefab: an asset outside the scene, that Instantiate copies.
       public static void RegisterResource(string name, Object asset)
       {
+         if (asset is GameObject) foreach (GameObject go in Tree((GameObject)asset)) objects.Remove(go);
          Resources.assets[name] = asset;
       }
 
@@ -120,6 +122,9 @@ namespace UnityEngine
          float delta = Math.Min(dt, Time.maximumDeltaTime) * Time.timeScale;
          Time.deltaTime = delta;
          Time.smoothDeltaTime = delta;
+         // As in Unity, the frame's time already holds its own delta.
+         Time.Advance(delta);
+         Time.realtimeSinceStartup += dt;
 
          bool startedAny = true;
          while (startedAny)
@@ -149,8 +154,6 @@ namespace UnityEngine
          Broadcast("Update");
          Broadcast("LateUpdate");
 
-         Time.time += delta;
-         Time.realtimeSinceStartup += dt;
 
          Object[] dying = destroyQueue.ToArray();
          destroyQueue.Clear();

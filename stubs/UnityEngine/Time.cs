@@ -5,8 +5,10 @@ namespace UnityEngine
    public static class Time
    {
       static float m_TimeScale = 1f;
+      static double m_Time;
 
-      public static float time { get; internal set; }
+      // Summed in double, as the engine keeps it, so long runs don't drift.
+      public static float time { get { return (float)m_Time; } internal set { m_Time = value; } }
       public static float fixedTime { get; internal set; }
       public static float deltaTime { get; internal set; }
       public static float smoothDeltaTime { get; internal set; }
@@ -19,6 +21,11 @@ namespace UnityEngine
       {
          get { return m_TimeScale; }
          set { m_TimeScale = value < 0f ? 0f : value; }
+      }
+
+      internal static void Advance(float delta)
+      {
+         m_Time += delta;
       }
 
       internal static void Reset()

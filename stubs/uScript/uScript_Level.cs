@@ -1,4 +1,4 @@
-// Stand-in for uScript's uScript_Level: raises LevelWasLoaded with the level index from the engine's OnLevelWasLoaded.
+// Stand-in for uScript's uScript_Level: raises LevelWasLoaded with the level index after the engine's OnLevelWasLoaded.
 using System;
 using UnityEngine;
 
@@ -18,9 +18,20 @@ public class uScript_Level : MonoBehaviour
 
    public event uScriptEventHandler LevelWasLoaded;
 
+   int pendingLevel = -1;
+
+   // Passed on in this component's next Update, so that graphs kept across the load, which hook up to the new
+   // scene's master in their own Update, hear it too.
    void OnLevelWasLoaded(int level)
    {
-      if (null != LevelWasLoaded)
+      pendingLevel = level;
+   }
+
+   void Update()
+   {
+      int level = pendingLevel;
+      pendingLevel = -1;
+      if (level >= 0 && null != LevelWasLoaded)
       {
          LevelWasLoaded(this, new LevelWasLoadedEventArgs(level));
       }
