@@ -132,6 +132,7 @@ public static class Player
       UILabel label = go.GetComponent<UILabel>();
       if (label != null) s.Append(" label \"" + label.text + "\"" + (label.enabled ? "" : " (off)"));
       if (go.GetComponent<UISprite>() != null && !go.GetComponent<UISprite>().enabled) s.Append(" sprite off");
+      if (go.GetComponent<API_i6_Component>() != null) s.Append(" Slot1Appear " + go.GetComponent<API_i6_Component>().Slot1Appear);
       if (go.GetComponent<UITexture>() != null) s.Append(go.GetComponent<UITexture>().enabled ? " texture on" : " texture off");
       Collider collider = go.GetComponent<Collider>();
       if (collider != null && !collider.enabled) s.Append(" collider off");
