@@ -72,6 +72,10 @@ public static class Scenes
       master.AddComponent<uScript_MasterComponent>();
       GameObject camera = Make("Camera", null, new Vector3(0, 0, -10));
       camera.AddComponent<Camera>().orthographicSize = 5;
+      GameObject kept = GameObject.Find("API_i6");
+      // A new emulated screen is another device: the kept object is made anew, as a game started on it has it.
+      AndroidScreenSize size = kept != null ? kept.GetComponent<AndroidScreenSize>() : null;
+      if (size != null && (size.WidthPixels != Screen.width || size.HeightPixels != Screen.height || size.XDPI != Screen.dpi)) UnityEngine.Object.DestroyImmediate(kept);
       if (GameObject.Find("API_i6") == null) Api();
       return master;
    }

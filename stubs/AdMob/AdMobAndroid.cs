@@ -10,11 +10,10 @@ public enum AdMobAndroidAd
    MediumRect = 3
 }
 
-// BottomCenter is 1 in both graphs; AdMob also uses 5, whose name the graphs do not tell.
+// BottomCenter is 1 in both graphs; AdMob also uses 5, whose name the graphs do not tell (it prints as 5).
 public enum AdMobAdPlacement
 {
-   BottomCenter = 1,
-   TopCenter = 5
+   BottomCenter = 1
 }
 
 public static class AdMobAndroid

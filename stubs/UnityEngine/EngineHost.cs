@@ -337,6 +337,8 @@ namespace UnityEngine
          {
             if (!root.keepOnLoad) DestroyNow(root);
          }
+         // As in Unity, the first scene of the game gets no OnLevelWasLoaded.
+         bool first = Application.loadedLevelName == "";
          Application.loadedLevel = scene.index;
          Application.loadedLevelName = scene.name;
          deferDepth++;
@@ -350,7 +352,7 @@ namespace UnityEngine
          }
          foreach (MonoBehaviour b in behaviours.ToArray())
          {
-            if (b.awoken && !b.destroyed && b.gameObject.activeInHierarchy) Send(b, "OnLevelWasLoaded", scene.index);
+            if (!first && b.awoken && !b.destroyed && b.gameObject.activeInHierarchy) Send(b, "OnLevelWasLoaded", scene.index);
          }
       }
 
