@@ -149,16 +149,16 @@ public static class Scenes
       tractor.AddComponent<Drivetrain>();
       Make("COG", tractor, new Vector3(0, -0.5f, 0));
       Sound("Engine", tractor, "engine", 1);
-      Make("wheelFR", tractor, new Vector3(1, -1, 0)).AddComponent<Wheel>();
-      Make("wheelRR", tractor, new Vector3(-1, -1, 0)).AddComponent<Wheel>();
+      Make("wheelFR", tractor, new Vector3(1, -1, 0)).AddComponent<Wheel>().onGroundDown = true;
+      Make("wheelRR", tractor, new Vector3(-1, -1, 0)).AddComponent<Wheel>().onGroundDown = true;
       foreach (string particles in new[] { "ParticlesAccF", "ParticlesAccR", "ParticlesBraF", "ParticlesBraR" })
       {
-         Make(particles, tractor, tractor.transform.position).AddComponent<MeshRenderer>();
+         Make(particles, tractor, tractor.transform.position).AddComponent<MeshRenderer>().enabled = false;
       }
       Vehicle_Component vehicle = tractor.AddComponent<Vehicle_Component>();
       vehicle.ExposedVariables.Pitch = 0.001f;
       vehicle.ExposedVariables.MinPitch = 0.5f;
-      vehicle.ExposedVariables.MaxPitch = 2f;
+      vehicle.ExposedVariables.MaxPitch = 3f;
       vehicle.ExposedVariables.AccelerationMin = -50f;
       vehicle.ExposedVariables.AccelerationMax = 50f;
       vehicle.ExposedVariables.ParticlesTime = 0.5f;

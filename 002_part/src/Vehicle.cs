@@ -1189,7 +1189,7 @@ uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScrip
 
 	/// <summary>
 	/// Start of the per-frame chain: delta time, X position, change, stored position, Speed,
-	/// SpeedKmH, then engine pitch. Each step continues only when the previous node's Out is true.
+	/// SpeedKmH, pitch, then Acceleration. Each step continues only when the previous node's Out is true.
 	/// </summary>
 	void Relay_In_3()
 	{
@@ -1276,7 +1276,7 @@ uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScrip
 		
 		
 		bool test_15 = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_15.Out;
-		if ( test_15 == true ) { Relay_In_72();}
+		if ( test_15 == true ) { Relay_In_72(); Relay_In_17();}
 	}
 
 	/// <summary>
