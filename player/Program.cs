@@ -154,7 +154,8 @@ public static class Player
 
    static string F(float f)
    {
-      return f.ToString("0.###", CultureInfo.InvariantCulture);
+      string s = f.ToString("0.###", CultureInfo.InvariantCulture);
+      return s == "-0" ? "0" : s;
    }
 
    static string V(Vector3 v)
