@@ -74,7 +74,10 @@ public static class Player
 
    static void Frames(int count)
    {
+      GameObject master = uScript_MasterComponent.LatestMaster;
       for (int i = 0; i < count; i++) EngineHost.Step(Step);
+      // A level the game loaded is seen once its first frame has run, as after `load`.
+      if (uScript_MasterComponent.LatestMaster != master) EngineHost.Step(Step);
    }
 
    // The object of that name, an active one first.

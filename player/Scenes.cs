@@ -7,6 +7,7 @@ public static class Scenes
 {
    public const int TapLayer = 9;
    static PromoServer promo;
+   static Vector3 apiScreen;
 
    public static void Register()
    {
@@ -72,6 +73,8 @@ public static class Scenes
       master.AddComponent<uScript_MasterComponent>();
       GameObject camera = Make("Camera", null, new Vector3(0, 0, -10));
       camera.AddComponent<Camera>().orthographicSize = 5;
+      // API_i6 reads the screen once, at its start; a `screen` change is another device, where the game starts anew.
+      if (GameObject.Find("API_i6") != null && apiScreen != new Vector3(Screen.width, Screen.height, Screen.dpi)) UnityEngine.Object.DestroyImmediate(GameObject.Find("API_i6"));
       if (GameObject.Find("API_i6") == null) Api();
       return master;
    }
@@ -80,6 +83,7 @@ public static class Scenes
    static void Api()
    {
       GameObject api = Make("API_i6", null, Vector3.zero);
+      apiScreen = new Vector3(Screen.width, Screen.height, Screen.dpi);
       api.AddComponent<GUIText>();
       api.AddComponent<AndroidScreenSize>();
       API_i6_Component slots = api.AddComponent<API_i6_Component>();
