@@ -142,6 +142,7 @@ public static class Player
          Material material = renderer.sharedMaterial;
          if (material != null) s.Append(" material " + material.name);
          if (material != null && material.mainTextureOffset != Vector2.zero) s.Append(" offset (" + F(material.mainTextureOffset.x) + ", " + F(material.mainTextureOffset.y) + ")");
+         if (material != null && material.mainTexture != null) s.Append(" image " + material.mainTexture.width + "x" + material.mainTexture.height);
       }
       AudioSource audio = go.GetComponent<AudioSource>();
       if (audio != null && audio.pitch != 1) s.Append(" pitch " + F(audio.pitch));

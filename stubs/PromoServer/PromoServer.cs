@@ -1,6 +1,7 @@
 // Stand-in for the cross-promotion server that API_i6 downloads its slots from: an HttpListener on 127.0.0.1
 // (a free port) serving the slots text of slots.json, whose link and image addresses point back at this server,
-// a blank placeholder image for every image address and a plain page for every link.
+// the blank placeholder image named by an image address (blank.png 256 x 128, blank-300x250.png) and a plain page
+// for every link.
 using System;
 using System.IO;
 using System.Net;
@@ -52,9 +53,9 @@ public class PromoServer
          body = Encoding.UTF8.GetBytes(File.ReadAllText(Path.Combine(dir, "slots.json")).Trim().Replace("{host}", host));
          context.Response.ContentType = "text/plain";
       }
-      else if (path.StartsWith("/images/"))
+      else if (path.StartsWith("/images/") && File.Exists(Path.Combine(dir, path.Substring(8))))
       {
-         body = File.ReadAllBytes(Path.Combine(dir, "blank.png"));
+         body = File.ReadAllBytes(Path.Combine(dir, path.Substring(8)));
          context.Response.ContentType = "image/png";
       }
       else if (path.StartsWith("/games/"))

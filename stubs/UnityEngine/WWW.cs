@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.WWW and WWWForm (Unity 4 API): a real download on a background task (http/https through
-// HttpClient, file:// from disk), polled through isDone.
+// HttpClient, file:// from disk), polled through isDone; the host's frames take no real time, so the first poll waits
+// for the download to end.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -46,7 +47,7 @@ namespace UnityEngine
       }
 
       public string url { get; private set; }
-      public bool isDone { get { return m_Task.IsCompleted; } }
+      public bool isDone { get { m_Task.Wait(); return true; } }
       public float progress { get { return isDone ? 1f : 0f; } }
       public string error { get { return isDone ? m_Error : null; } }
       public byte[] bytes { get { return isDone ? m_Bytes : new byte[0]; } }
