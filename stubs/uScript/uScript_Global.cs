@@ -1,5 +1,5 @@
-// Stand-in for uScript's uScript_Global: on the master object; raises uScriptStart on its first Update (after every
-// Start of the scene) and uScriptLateStart on the LateUpdate that follows.
+// Stand-in for uScript's uScript_Global: on the master object; raises uScriptStart from its Start (after the Start of
+// every graph of the scene, which added it, and before any Update) and uScriptLateStart on the LateUpdate that follows.
 using System;
 using UnityEngine;
 
@@ -13,12 +13,8 @@ public class uScript_Global : MonoBehaviour
    private bool m_Started;
    private bool m_LateStarted;
 
-   void Update()
+   void Start()
    {
-      if (m_Started)
-      {
-         return;
-      }
       m_Started = true;
       if (null != uScriptStart)
       {

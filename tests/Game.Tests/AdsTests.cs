@@ -9,21 +9,6 @@ using Xunit;
 [Collection("Engine")]
 public class AdsTests
 {
-   // Play.Run, where "send NAME" sends that custom event to every object, as the game's parts that are not in this
-   // code would.
-   static string Run(params string[] commands)
-   {
-      List<string> log = new List<string> { Play.Run() };
-      EngineHost.Print = log.Add;
-      foreach (string command in commands)
-      {
-         log.Add("> " + command);
-         if (command.StartsWith("send ")) uScriptCustomEvent.SendCustomEvent(command.Substring(5), uScriptCustomEvent.SendGroup.All, null);
-         else Player.Execute(command);
-      }
-      return string.Join("\n", log);
-   }
-
    // The ad plugin's calls printed after the first command that starts with `from`.
    static string Ads(string output, string from)
    {
@@ -34,7 +19,7 @@ public class AdsTests
    [Fact]
    public void GameplayBanner_OnATablet_IsCreatedHiddenOnLoadReshownAndDestroyedOnQuit()
    {
-      string output = Run("screen 1280 800 160", "load Level1", "wait 2", "show", "load Level1", "wait 2", "quit");
+      string output = Play.Run("screen 1280 800 160", "load Level1", "wait 2", "show", "load Level1", "wait 2", "quit");
       Assert.Equal("hideBanner(True); init(gameplay-ad-unit); createBanner(MediumRect, BottomCenter); "
          + "hideBanner(True); init(gameplay-ad-unit); hideBanner(False); destroyBanner()", Ads(output, "screen"));
       // Restart read the same Tablet and scaled the panel for a 1.6 screen.
@@ -44,7 +29,7 @@ public class AdsTests
    [Fact]
    public void AdMobBanners_InTheGarage_LevelSelectAndLevelCompleteCreateGameOverHidesQuitDestroys()
    {
-      string output = Run("screen 1280 800 0", "load Garage", "wait 1", "send AdMobLevelSelect", "send AdMobLevelComplete", "send GameOver", "quit");
+      string output = Play.Run("screen 1280 800 0", "load Garage", "wait 1", "send AdMobLevelSelect", "send AdMobLevelComplete", "send GameOver", "quit");
       Assert.Equal("init(level-select-ad-unit); createBanner(MediumRect, 5); init(level-complete-ad-unit); createBanner(MediumRect, 5); "
          + "hideBanner(True); hideBanner(True); destroyBanner(); destroyBanner()", Ads(output, "send AdMobLevelSelect"));
    }
@@ -57,7 +42,7 @@ public class AdsTests
    [InlineData("1280 800 0", "MediumRect", "MediumRect")]
    public void ScreenSize_ChoosesTabletOrPhoneBanner(string screen, string gamePlay, string adMob)
    {
-      string output = Run("screen " + screen, "load Garage", "wait 1", "send AdMobGameplay");
+      string output = Play.Run("screen " + screen, "load Garage", "wait 1", "send AdMobGameplay");
       string[] created = Ads(output, "send").Split("; ").Where(c => c.StartsWith("createBanner")).OrderBy(c => c).ToArray();
       Assert.Equal(new[] { "createBanner(" + adMob + ", BottomCenter)", "createBanner(" + gamePlay + ", BottomCenter)" }.OrderBy(c => c), created);
    }
@@ -65,7 +50,7 @@ public class AdsTests
    [Fact]
    public void GameplayBanner_IsCreatedOnceUntilAdMobDestroy()
    {
-      string output = Run("load Level1", "wait 2", "send AdMobGameplay", "send GameOver", "send AdMobDestroy", "send AdMobGameplay");
+      string output = Play.Run("load Level1", "wait 2", "send AdMobGameplay", "send GameOver", "send AdMobDestroy", "send AdMobGameplay");
       Assert.Equal("init(gameplay-ad-unit); hideBanner(False); hideBanner(True); destroyBanner(); init(gameplay-ad-unit); "
          + "createBanner(Banner, BottomCenter)", Ads(output, "send AdMobGameplay"));
    }
