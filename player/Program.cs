@@ -50,7 +50,6 @@ public static class Player
             case "screen": EngineHost.SetScreen((int)Number(w[1]), (int)Number(w[2]), Number(w[3])); break;
             case "load": EngineHost.LoadScene(w[1]); Frames(1); break;
             case "send": uScriptCustomEvent.SendCustomEvent(w[1], uScriptCustomEvent.SendGroup.All, null); Frames(1); break;
-            case "pref": PlayerPrefs.SetInt(w[1], (int)Number(w[2])); break;
             case "quit": EngineHost.Quit(); return false;
             default: EngineHost.Print("unknown command: " + w[0]); break;
          }
