@@ -45,7 +45,6 @@ namespace UnityEngine
          set { SetActive(value); }
       }
 
-      public bool activeSelf { get { return activeSelfValue; } }
 
       public bool activeInHierarchy
       {

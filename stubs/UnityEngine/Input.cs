@@ -65,19 +65,10 @@ namespace UnityEngine
       internal static Gyroscope gyroscope = new Gyroscope();
 
       public static Touch[] touches { get { return (Touch[])currentTouches.Clone(); } }
-      public static int touchCount { get { return currentTouches.Length; } }
-      public static Touch GetTouch(int index) { return currentTouches[index]; }
       public static Vector3 mousePosition { get; internal set; }
-      public static bool multiTouchEnabled { get; set; } = true;
       public static Gyroscope gyro { get { return gyroscope; } }
 
-      public static bool GetMouseButtonDown(int button) { return buttonDown[button]; }
-      public static bool GetMouseButton(int button) { return buttonHeld[button]; }
-      public static bool GetMouseButtonUp(int button) { return buttonUp[button]; }
       public static bool GetKeyDown(KeyCode key) { return keysDown.Contains(key); }
-      public static bool GetKey(KeyCode key) { return keysHeld.Contains(key); }
-      public static bool GetKeyUp(KeyCode key) { return keysUp.Contains(key); }
       public static bool anyKeyDown { get { return keysDown.Count > 0 || buttonDown[0] || buttonDown[1] || buttonDown[2]; } }
-      public static bool anyKey { get { return keysHeld.Count > 0 || buttonHeld[0] || buttonHeld[1] || buttonHeld[2]; } }
    }
 }

@@ -125,11 +125,5 @@ namespace UnityEngine
          for (int i = 0; i < found.Length; i++) result[i] = (T)found[i];
          return result;
       }
-
-      public static Object FindObjectOfType(Type type)
-      {
-         Object[] found = FindObjectsOfType(type);
-         return found.Length > 0 ? found[0] : null;
-      }
    }
 }

@@ -37,7 +37,6 @@ namespace UnityEngine
    public class Rigidbody : Component
    {
       public Vector3 centerOfMass { get; set; }
-      public bool isKinematic { get; set; }
    }
 
    public struct RaycastHit

@@ -14,11 +14,7 @@ namespace UnityEngine
       }
 
       public static int GetInt(string key, int defaultValue = 0) { return Get(key, defaultValue); }
-      public static float GetFloat(string key, float defaultValue = 0f) { return Get(key, defaultValue); }
       public static string GetString(string key, string defaultValue = "") { return Get(key, defaultValue); }
       public static void SetInt(string key, int value) { values[key] = value; }
-      public static void SetFloat(string key, float value) { values[key] = value; }
-      public static void SetString(string key, string value) { values[key] = value; }
-      public static bool HasKey(string key) { return values.ContainsKey(key); }
    }
 }

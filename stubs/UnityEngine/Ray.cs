@@ -50,10 +50,5 @@ namespace UnityEngine
       {
          return Vector3.Dot(m_Normal, point) + m_Distance;
       }
-
-      public bool GetSide(Vector3 point)
-      {
-         return GetDistanceToPoint(point) > 0f;
-      }
    }
 }

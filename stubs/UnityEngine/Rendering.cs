@@ -143,7 +143,6 @@ namespace UnityEngine
          set { m_Vertices = (Vector3[])value.Clone(); }
       }
 
-      public int vertexCount { get { return m_Vertices.Length; } }
       public Bounds bounds { get; set; }
 
       public void RecalculateBounds()

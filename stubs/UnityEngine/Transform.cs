@@ -134,11 +134,6 @@ namespace UnityEngine
          return new Vector3(Div(p.x, m_LocalScale.x), Div(p.y, m_LocalScale.y), Div(p.z, m_LocalScale.z));
       }
 
-      public Vector3 TransformDirection(Vector3 direction)
-      {
-         return rotation * direction;
-      }
-
       public void Rotate(Vector3 eulerAngles, Space relativeTo = Space.Self)
       {
          Quaternion q = Quaternion.Euler(eulerAngles);
