@@ -2,7 +2,6 @@
 // HttpClient, file:// from disk), polled through isDone; the host's frames take no real time, so the first poll waits
 // for the download to end.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
 using System.Text;
@@ -10,21 +9,9 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
+   // The graphs only make an empty one to hand to the web nodes.
    public sealed class WWWForm
    {
-      readonly List<KeyValuePair<string, string>> m_Fields = new List<KeyValuePair<string, string>>();
-
-      public void AddField(string fieldName, string value)
-      {
-         m_Fields.Add(new KeyValuePair<string, string>(fieldName, value));
-      }
-
-      public void AddField(string fieldName, int i)
-      {
-         AddField(fieldName, i.ToString());
-      }
-
-      internal List<KeyValuePair<string, string>> fields { get { return m_Fields; } }
    }
 
    public sealed class WWW
@@ -35,23 +22,15 @@ namespace UnityEngine
       byte[] m_Bytes = new byte[0];
       string m_Error;
 
-      public WWW(string url) : this(url, null)
+      public WWW(string url)
       {
+         m_Task = Task.Run(() => Download(url));
       }
 
-      // With a form the request is a POST of its fields.
-      public WWW(string url, WWWForm form)
-      {
-         this.url = url;
-         m_Task = Task.Run(() => Download(url, form));
-      }
-
-      public string url { get; private set; }
       public bool isDone { get { m_Task.Wait(); return true; } }
-      public float progress { get { return isDone ? 1f : 0f; } }
-      public string error { get { return isDone ? m_Error : null; } }
-      public byte[] bytes { get { return isDone ? m_Bytes : new byte[0]; } }
-      public string text { get { return isDone ? Encoding.UTF8.GetString(m_Bytes) : ""; } }
+      public string error { get { m_Task.Wait(); return m_Error; } }
+      public byte[] bytes { get { m_Task.Wait(); return m_Bytes; } }
+      public string text { get { return Encoding.UTF8.GetString(bytes); } }
 
       // A new texture sized from the downloaded image (8 x 8 when the bytes are no PNG or JPEG, as in Unity).
       public Texture2D texture
@@ -64,7 +43,7 @@ namespace UnityEngine
          }
       }
 
-      async Task Download(string address, WWWForm form)
+      async Task Download(string address)
       {
          try
          {
@@ -73,9 +52,7 @@ namespace UnityEngine
                m_Bytes = File.ReadAllBytes(new Uri(address).LocalPath);
                return;
             }
-            HttpResponseMessage response = form == null
-               ? await client.GetAsync(address)
-               : await client.PostAsync(address, new FormUrlEncodedContent(form.fields));
+            HttpResponseMessage response = await client.GetAsync(address);
             m_Bytes = await response.Content.ReadAsByteArrayAsync();
             if (!response.IsSuccessStatusCode) m_Error = (int)response.StatusCode + " " + response.ReasonPhrase;
          }
