@@ -2,6 +2,7 @@
 // gives back everything the player printed.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public static class Play
@@ -12,6 +13,15 @@ public static class Play
       EngineHost.Reset();
       EngineHost.Print = log.Add;
       Player.Begin();
+      log.Add(Then(commands));
+      return string.Join("\n", log);
+   }
+
+   // More commands in the run Play.Run started (after a test has set something up); gives their output.
+   public static string Then(params string[] commands)
+   {
+      List<string> log = new List<string>();
+      EngineHost.Print = log.Add;
       foreach (string command in commands)
       {
          log.Add("> " + command);
@@ -20,16 +30,16 @@ public static class Play
       return string.Join("\n", log);
    }
 
-   // The line `show` printed for the named object, from the last `show`.
+   // Every line the last `show` printed for objects of that name.
+   public static string[] Lines(string output, string name)
+   {
+      string shown = output.Substring(Math.Max(0, output.LastIndexOf("> show", StringComparison.Ordinal)));
+      return shown.Split('\n').Select(l => l.TrimStart()).Where(l => l.StartsWith(name + " (")).ToArray();
+   }
+
+   // The line the last `show` printed for the named object.
    public static string Line(string output, string name)
    {
-      string[] lines = output.Split('\n');
-      for (int i = lines.Length - 1; i >= 0; i--)
-      {
-         string line = lines[i].TrimStart();
-         if (line.StartsWith(name + " (")) return line;
-         if (line.StartsWith("> show")) break;
-      }
-      return null;
+      return Lines(output, name).LastOrDefault();
    }
 }

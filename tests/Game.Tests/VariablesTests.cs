@@ -9,26 +9,6 @@ using Xunit;
 [Collection("Engine")]
 public class VariablesTests
 {
-   // More commands in the run Play.Run started, after the test has set something up; gives their output.
-   static string Then(params string[] commands)
-   {
-      List<string> log = new List<string>();
-      EngineHost.Print = log.Add;
-      foreach (string command in commands)
-      {
-         log.Add("> " + command);
-         Player.Execute(command);
-      }
-      return string.Join("\n", log);
-   }
-
-   // Every line the last `show` printed for objects of that name.
-   static string[] Lines(string output, string name)
-   {
-      string shown = output.Substring(output.LastIndexOf("> show", StringComparison.Ordinal));
-      return shown.Split('\n').Select(l => l.TrimStart()).Where(l => l.StartsWith(name + " (")).ToArray();
-   }
-
    [Fact]
    public void Level1_ShowsRequiredAndTheRealTimeClock_WithTheDefaultTrailer()
    {
@@ -37,8 +17,8 @@ public class VariablesTests
       Assert.Contains("label \"01:40\"", Play.Line(output, "Timer"));
       Assert.Contains("label \"/3\"", Play.Line(output, "Required"));
       Assert.Contains("material Trailer1", Play.Line(output, "Trailer"));
-      Assert.Equal(2, Lines(output, "ColliderTrailer1").Count(l => !l.Contains("collider off")));
-      Assert.All(Lines(output, "ColliderTrailer2").Concat(Lines(output, "ColliderTrailer3")), l => Assert.Contains("collider off", l));
+      Assert.Equal(2, Play.Lines(output, "ColliderTrailer1").Count(l => !l.Contains("collider off")));
+      Assert.All(Play.Lines(output, "ColliderTrailer2").Concat(Play.Lines(output, "ColliderTrailer3")), l => Assert.Contains("collider off", l));
    }
 
    [Fact]
@@ -47,7 +27,7 @@ public class VariablesTests
       Play.Run("load Level1", "wait 10");
       GameObject.Find("_uScript").GetComponent<Variables_Component>().StopTime = true;
 
-      string output = Then("wait 10", "show");
+      string output = Play.Then("wait 10", "show");
 
       Assert.Contains("label \"00:10\"", Play.Line(output, "Timer"));
    }
@@ -61,12 +41,12 @@ public class VariablesTests
       Play.Run();
       PlayerPrefs.SetInt("TrailerChoosen", choice);
 
-      string output = Then("load Level1", "show");
+      string output = Play.Then("load Level1", "show");
 
       Assert.Contains("material Trailer" + trailer, Play.Line(output, "Trailer"));
       for (int i = 1; i <= 3; i++)
       {
-         string[] colliders = Lines(output, "ColliderTrailer" + i);
+         string[] colliders = Play.Lines(output, "ColliderTrailer" + i);
          Assert.Equal(2, colliders.Length);
          Assert.All(colliders, l => Assert.Equal(i.ToString() != trailer, l.Contains("collider off")));
       }
@@ -85,7 +65,7 @@ public class VariablesTests
 
       for (int load = 0; load < 3; load++)
       {
-         string line = Play.Line(Then("load Level1", "wait 1", "show"), "API_i6");
+         string line = Play.Line(Play.Then("load Level1", "wait 1", "show"), "API_i6");
          counter.Add(line.Substring(line.IndexOf(" Slot1Appear ", StringComparison.Ordinal)).Split(' ')[2]);
       }
 
