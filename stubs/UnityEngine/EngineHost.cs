@@ -34,7 +34,7 @@ namespace UnityEngine
       static List<Object> destroyQueue = new List<Object>();
       static List<MonoBehaviour> deferred = new List<MonoBehaviour>();
       static int deferDepth;
-      static string pendingLevel;
+      static Scene pendingLevel;
       static List<Scene> scenes = new List<Scene>();
       static List<FrameInput> inputQueue = new List<FrameInput>();
       static Dictionary<long, Collider[]> overlaps = new Dictionary<long, Collider[]>();
@@ -103,9 +103,8 @@ namespace UnityEngine
       // Application.LoadLevel(name), carried out now.
       public static void LoadScene(string name)
       {
-         Scene scene = scenes.Find(s => s.name == name);
-         if (scene == null) Print("Level '" + name + "' (-1) couldn't be loaded because it has not been added to the build settings.");
-         else Load(scene);
+         Scene scene = Registered(name);
+         if (scene != null) Load(scene);
       }
 
       // The root objects in creation order.
@@ -160,9 +159,9 @@ namespace UnityEngine
          foreach (Object o in dying) DestroyNow(o);
          if (pendingLevel != null)
          {
-            string name = pendingLevel;
+            Scene scene = pendingLevel;
             pendingLevel = null;
-            Load(scenes.Find(s => s.name == name));
+            Load(scene);
          }
       }
 
@@ -206,17 +205,20 @@ namespace UnityEngine
 
       public static void Focus(bool hasFocus)
       {
-         foreach (MonoBehaviour b in behaviours.ToArray())
-         {
-            if (b.enabledSent && !b.destroyed) Send(b, "OnApplicationFocus", hasFocus);
-         }
+         SendToEnabled("OnApplicationFocus", hasFocus);
       }
 
       public static void Quit()
       {
+         SendToEnabled("OnApplicationQuit");
+      }
+
+      // A message to every enabled behaviour, started or not.
+      static void SendToEnabled(string message, params object[] args)
+      {
          foreach (MonoBehaviour b in behaviours.ToArray())
          {
-            if (b.enabledSent && !b.destroyed) Send(b, "OnApplicationQuit");
+            if (b.enabledSent && !b.destroyed) Send(b, message, args);
          }
       }
 
@@ -350,20 +352,25 @@ namespace UnityEngine
          {
             EndDefer();
          }
+         if (first) return;
          foreach (MonoBehaviour b in behaviours.ToArray())
          {
-            if (!first && b.awoken && !b.destroyed && b.gameObject.activeInHierarchy) Send(b, "OnLevelWasLoaded", scene.index);
+            if (b.awoken && !b.destroyed && b.gameObject.activeInHierarchy) Send(b, "OnLevelWasLoaded", scene.index);
          }
       }
 
       internal static void RequestLevel(string name)
       {
-         if (name == null || scenes.Find(s => s.name == name) == null)
-         {
-            Print("Level '" + name + "' (-1) couldn't be loaded because it has not been added to the build settings.");
-            return;
-         }
-         pendingLevel = name;
+         Scene scene = Registered(name);
+         if (scene != null) pendingLevel = scene;
+      }
+
+      // The scene of that name; a missing one is reported as Unity reports it.
+      static Scene Registered(string name)
+      {
+         Scene scene = scenes.Find(s => s.name == name);
+         if (scene == null) Print("Level '" + name + "' (-1) couldn't be loaded because it has not been added to the build settings.");
+         return scene;
       }
 
       internal static string SceneName(int index)
