@@ -194,7 +194,7 @@ public class AdMob : uScriptLogic
     private float local_104_System_Single = (float)0;
     private float local_109_System_Single = (float)0;
     /// <summary>
-    /// After start this holds the value from GetScreenDpi times 100, not the raw DPI. Both
+    /// After start this holds the value from GetScreenDpi times 1, which is the raw DPI. Both
     /// divisions use it.
     /// </summary>
     public float Dpi = (float)0;
@@ -711,7 +711,7 @@ public class AdMob : uScriptLogic
     private float[] logic_uScriptAct_MultiplyFloat_A_113 = new float[]{};
     //v1.1.0
     //Input B
-    private float[] logic_uScriptAct_MultiplyFloat_B_113 = new float[]{(System.Single)100.0f};
+    private float[] logic_uScriptAct_MultiplyFloat_B_113 = new float[]{(System.Single)1.0f};
     //Resulting value of A * B
     //pass through FloatResult logic
     private float logic_uScriptAct_MultiplyFloat_FloatResult_113;
@@ -2037,7 +2037,7 @@ public class AdMob : uScriptLogic
     
     /// <summary>
     /// uScript start drives the whole screen measurement. The order is screen size, then DPI, then
-    /// DPI × 100, then width / Dpi squared, then height / Dpi squared, then their sum, its square
+    /// DPI × 1, then width / Dpi squared, then height / Dpi squared, then their sum, its square
     /// root, and the compare with 7. The tablet flag is only meaningful after this chain has
     /// finished.
     /// </summary>
@@ -2051,8 +2051,8 @@ public class AdMob : uScriptLogic
     }
     
     /// <summary>
-    /// DefaultDpi is 1 and is used when Unity reports no screen DPI. After the × 100 step that
-    /// yields a Dpi of 100.
+    /// DefaultDpi is 1 and is used when Unity reports no screen DPI. After the × 1 step that
+    /// yields a Dpi of 1.
     /// </summary>
     private void Relay_In_89()
     {
@@ -2241,7 +2241,7 @@ public class AdMob : uScriptLogic
     }
     
     /// <summary>
-    /// This is the width term of the diagonal: WidthPixels / Dpi. Example: 1280 / 16000 = 0.08. It
+    /// This is the width term of the diagonal: WidthPixels / Dpi. Example: 1280 / 160 = 8. It
     /// must run before the height step, because the height step is reached only through the width
     /// square.
     /// </summary>
@@ -2265,7 +2265,7 @@ public class AdMob : uScriptLogic
     }
     
     /// <summary>
-    /// This is the height term: HeightPixels / Dpi. Example: 800 / 16000 = 0.05. The result goes
+    /// This is the height term: HeightPixels / Dpi. Example: 800 / 160 = 5. The result goes
     /// into local_105 and is squared next.
     /// </summary>
     private void Relay_In_101()
@@ -2445,8 +2445,8 @@ public class AdMob : uScriptLogic
     }
     
     /// <summary>
-    /// Dpi is both the input and the output here, so it ends up 100 times the value from
-    /// GetScreenDpi. Example: a reading of 160 becomes 16000. The chain always refreshes Dpi from
+    /// Dpi is both the input and the output here, so it ends up 1 times the value from
+    /// GetScreenDpi. Example: a reading of 160 stays 160. The chain always refreshes Dpi from
     /// GetScreenDpi before this step, so a second uScript start does not multiply it twice.
     /// </summary>
     private void Relay_In_113()
@@ -2454,7 +2454,7 @@ public class AdMob : uScriptLogic
         {
             System.Collections.Generic.List<float> temp_float_A = new System.Collections.Generic.List<float>();
             // This is wrapped in a one-element array because the multiply node takes arrays. B
-            // holds the single factor 100.
+            // holds the single factor 1.
             temp_float_A.Add(Dpi);
             //v1.0.5
             //Type Convert to expected parameter input

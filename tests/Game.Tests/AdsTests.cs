@@ -34,11 +34,11 @@ public class AdsTests
          + "hideBanner(True); hideBanner(True); destroyBanner(); destroyBanner()", Ads(output, "send AdMobLevelSelect"));
    }
 
-   // AdMobGamePlay: tablet over 5 inches from the Android metrics; AdMob: over 7 inches from Screen.dpi times 100, or
-   // from the default dpi 1 times 100 when the screen reports none.
+   // AdMobGamePlay: tablet over 5 inches from the Android metrics; AdMob: over 7 inches from Screen.dpi, or from the
+   // default dpi 1 when the screen reports none.
    [Theory]
    [InlineData("720 1280 320", "Banner", "Banner")]
-   [InlineData("1280 800 160", "MediumRect", "Banner")]
+   [InlineData("1280 800 160", "MediumRect", "MediumRect")]
    [InlineData("1280 800 0", "MediumRect", "MediumRect")]
    public void ScreenSize_ChoosesTabletOrPhoneBanner(string screen, string gamePlay, string adMob)
    {
