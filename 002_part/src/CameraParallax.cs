@@ -251,11 +251,12 @@ public class CameraParallax : uScriptLogic
     
     /// <summary>
     /// This reads the Tractor's speed fresh on every update, so a change to Vehicle_Component.Speed
-    /// takes effect in the same frame. If the Tractor has no Vehicle_Component, it returns 0 and
+    /// takes effect in the same frame. With no Tractor or no Vehicle_Component it returns 0 and
     /// the layer's offset does not change that frame.
     /// </summary>
     private float property_Speed_Detox_ScriptEditor_Parameter_Speed_56_Get_Refresh()
     {
+        if(null == property_Speed_Detox_ScriptEditor_Parameter_Instance_56) return default(float);
         Vehicle_Component tempValue = property_Speed_Detox_ScriptEditor_Parameter_Instance_56.GetComponent<Vehicle_Component>();
         if(null != tempValue)
         {
@@ -279,6 +280,7 @@ public class CameraParallax : uScriptLogic
     private GameObject property_Speed_Detox_ScriptEditor_Parameter_Instance_56 = default(GameObject);
     private float property_Speed_Detox_ScriptEditor_Parameter_Speed_57_Get_Refresh()
     {
+        if(null == property_Speed_Detox_ScriptEditor_Parameter_Instance_57) return default(float);
         Vehicle_Component tempValue = property_Speed_Detox_ScriptEditor_Parameter_Instance_57.GetComponent<Vehicle_Component>();
         if(null != tempValue)
         {
@@ -302,6 +304,7 @@ public class CameraParallax : uScriptLogic
     private GameObject property_Speed_Detox_ScriptEditor_Parameter_Instance_57 = default(GameObject);
     private float property_Speed_Detox_ScriptEditor_Parameter_Speed_58_Get_Refresh()
     {
+        if(null == property_Speed_Detox_ScriptEditor_Parameter_Instance_58) return default(float);
         Vehicle_Component tempValue = property_Speed_Detox_ScriptEditor_Parameter_Instance_58.GetComponent<Vehicle_Component>();
         if(null != tempValue)
         {
