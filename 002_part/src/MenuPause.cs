@@ -170,9 +170,10 @@ public class MenuPause : uScriptLogic
    }
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_22_Set_Refresh()
    {
-      // Same precondition: the Pause object must have been found, or this throws before the
-      // component check.
-      UnityEngine.BoxCollider targetB = (UnityEngine.BoxCollider)this.property_enabled_Detox_ScriptEditor_Parameter_Instance_22.GetComponent(typeof(UnityEngine.BoxCollider));
+      // Unlike the reader above, a missing Pause object is skipped here, as is a missing
+      // BoxCollider.
+      UnityEngine.GameObject targetA = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_22;
+      UnityEngine.BoxCollider targetB = (null == targetA) ? null : (UnityEngine.BoxCollider)targetA.GetComponent(typeof(UnityEngine.BoxCollider));
       if (null != targetB)
       {
          targetB.enabled = bool.Parse((System.String)(this.property_enabled_Detox_ScriptEditor_Parameter_enabled_22 ? "true" : "false"));
@@ -190,8 +191,9 @@ public class MenuPause : uScriptLogic
    }
    private void property_enabled_Detox_ScriptEditor_Parameter_enabled_23_Set_Refresh()
    {
-      // Same precondition as the reader above: the Pause object must have been found.
-      UITexture targetB = (UITexture)this.property_enabled_Detox_ScriptEditor_Parameter_Instance_23.GetComponent(typeof(UITexture));
+      // Unlike the reader above, a missing Pause object is skipped here, as is a missing UITexture.
+      UnityEngine.GameObject targetA = this.property_enabled_Detox_ScriptEditor_Parameter_Instance_23;
+      UITexture targetB = (null == targetA) ? null : (UITexture)targetA.GetComponent(typeof(UITexture));
       if (null != targetB)
       {
          targetB.enabled = bool.Parse((System.String)(this.property_enabled_Detox_ScriptEditor_Parameter_enabled_23 ? "true" : "false"));
