@@ -80,7 +80,7 @@ public class Restart : uScriptLogic
 
     private bool property_Tablet_Detox_ScriptEditor_Parameter_Tablet_15_Get_Refresh()
     {
-        var objComponent = property_Tablet_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<Admobv2_Component>();
+        var objComponent = (null == property_Tablet_Detox_ScriptEditor_Parameter_Instance_15) ? null : property_Tablet_Detox_ScriptEditor_Parameter_Instance_15.GetComponent<Admobv2_Component>();
         if (null != objComponent)
         {
             return objComponent.Tablet;
