@@ -805,9 +805,9 @@ public class VerticesList : uScriptLogic
          // it because Relay_In_42 re-enters Relay_In_17 without coming back here. For example, if
          // IntResult is the whole-number quotient, 200 collected vertices and Frequency 40 give a
          // step of 5. CurrentVertex then goes 5, 10, … 195, which is 39 spawns, and stops at 200.
-         // With fewer vertices than Frequency, say 30 / 40, the step is 0, so CurrentVertex never
-         // moves and each finished spawn triggers another at the same vertex.
-         local_16_System_Int32 = (int)logic_uScriptAct_DivideInt_IntResult_13;
+         // With fewer vertices than Frequency, say 30 / 40, the quotient is 0, so the step is
+         // raised to 1 and CurrentVertex still advances through every vertex.
+         local_16_System_Int32 = Math.Max(1, (int)logic_uScriptAct_DivideInt_IntResult_13);
          // finished setting data from incoming and/or owned data sources
          bool test_0 = logic_uScriptAct_DivideInt_uScriptAct_DivideInt_13.Out;
          //notify all connected nodes

@@ -27,12 +27,12 @@ public class PathObjectsTests
    }
 
    // The step is the whole quotient VerticesNumber / Frequency; CurrentVertex goes step, 2 step, ... while it is below
-   // the count. With fewer vertices than Frequency the step is 0: vertex 0 gets a prefab at start and on every frame, without end.
+   // the count. With fewer vertices than Frequency the quotient is 0 and the step is 1: every vertex after the first.
    [Theory]
    [InlineData(200, 40, 5, 39)]
    [InlineData(7, 2, 3, 2)]
    [InlineData(0, 40, 0, 0)]
-   [InlineData(30, 40, 0, 101)]
+   [InlineData(30, 40, 1, 29)]
    public void Path_SpawnsAtEveryStepBelowTheCount(int vertexCount, int frequency, int step, int count)
    {
       EngineHost.Reset();
