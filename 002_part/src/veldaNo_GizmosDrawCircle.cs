@@ -83,11 +83,11 @@ public class veldaNo_GizmosDrawCircle : uScriptLogic
 		      	else
 		      	{
 			         bounds = new Bounds(go.transform.position, Vector3.zero);
-			         Component[] foundRenderers = go.GetComponentsInChildren<MeshFilter>();
+			         Component[] foundRenderers = go.GetComponentsInChildren<Renderer>();
 
-			         foreach(MeshFilter foundRenderer in foundRenderers)
+			         foreach(Renderer foundRenderer in foundRenderers)
 			         {
-			             bounds.Encapsulate (foundRenderer.renderer.bounds);
+			             bounds.Encapsulate (foundRenderer.bounds);
 			         }
 		      	}
 			}
