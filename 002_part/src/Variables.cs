@@ -341,12 +341,12 @@ public class Variables :
 	float logic_uScriptAct_AddInt_FloatResult_78;
 		/// <summary>
 		/// The five Slot1Appear accessors each read or write through their own "API_i6" handle, all
-		/// found by the same name. A missing component reads as 0, which sends the counter down the
-		/// increment path, and writes to it are dropped.
+		/// found by the same name. A missing object or component reads as 0, which sends the counter
+		/// down the increment path, and writes to it are dropped.
 		/// </summary>
 		int property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_74_Get_Refresh()
 		{
-			API_i6_Component c = property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<API_i6_Component>();
+			API_i6_Component c = (null == property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_74) ? null : property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<API_i6_Component>();
 			if (null != c) {
 				return c.Slot1Appear;
 			}
@@ -354,7 +354,7 @@ public class Variables :
 		}
 		void property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_74_Set_Refresh()
 		{
-			API_i6_Component c = property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<API_i6_Component>();
+			API_i6_Component c = (null == property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_74) ? null : property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_74.GetComponent<API_i6_Component>();
 			if (null != c) {
 				c.Slot1Appear = property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_74;
 			}
@@ -370,7 +370,7 @@ public class Variables :
 	float logic_uScriptAct_AddInt_FloatResult_79;
 		int property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_77_Get_Refresh()
 		{
-			API_i6_Component c = property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_77.GetComponent<API_i6_Component>();
+			API_i6_Component c = (null == property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_77) ? null : property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_77.GetComponent<API_i6_Component>();
 			if (null != c) {
 				return c.Slot1Appear;
 			}
@@ -400,7 +400,7 @@ public class Variables :
 	int logic_uScriptCon_CompareInt_B_81 = (int) 2;
 		int property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_80_Get_Refresh()
 		{
-			API_i6_Component c = property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<API_i6_Component>();
+			API_i6_Component c = (null == property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_80) ? null : property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_80.GetComponent<API_i6_Component>();
 			if (null != c) {
 				return c.Slot1Appear;
 			}
@@ -443,7 +443,7 @@ public class Variables :
 	}
 	void property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_83_Set_Refresh()
 	{
-		API_i6_Component c = property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_83.GetComponent<API_i6_Component>();
+		API_i6_Component c = (null == property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_83) ? null : property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_83.GetComponent<API_i6_Component>();
 		if (null != c) {
 			c.Slot1Appear = property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_83;
 		}
@@ -453,7 +453,7 @@ public class Variables :
 	GameObject property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_83;
 	int property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_84_Get_Refresh()
 	{
-		API_i6_Component c = property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<API_i6_Component>();
+		API_i6_Component c = (null == property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_84) ? null : property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<API_i6_Component>();
 		if (null != c) {
 			return c.Slot1Appear;
 		}
@@ -461,7 +461,7 @@ public class Variables :
 	}
 	void property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_84_Set_Refresh()
 	{
-		API_i6_Component c = property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<API_i6_Component>();
+		API_i6_Component c = (null == property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_84) ? null : property_Slot1Appear_Detox_ScriptEditor_Parameter_Instance_84.GetComponent<API_i6_Component>();
 		if (null != c) {
 			c.Slot1Appear = property_Slot1Appear_Detox_ScriptEditor_Parameter_Slot1Appear_84;
 		}
