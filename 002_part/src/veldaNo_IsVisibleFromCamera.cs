@@ -30,14 +30,14 @@ public class veldaNo_IsVisibleFromCamera : uScriptLogic
       else
       {
          // Without its own renderer, the object starts as a zero-size box at its pivot. The box
-         // grows to cover the renderers of every child MeshFilter, so a parent with no renderer is
+         // grows to cover every renderer among its children, so a parent with no renderer is
          // tested through its children.
          bounds = new Bounds(target.transform.position, Vector3.zero);
-         Component[] foundRenderers = target.GetComponentsInChildren<MeshFilter>();
+         Component[] foundRenderers = target.GetComponentsInChildren<Renderer>();
 
-         foreach(MeshFilter foundRenderer in foundRenderers)
+         foreach(Renderer foundRenderer in foundRenderers)
          {
-             bounds.Encapsulate (foundRenderer.renderer.bounds);
+             bounds.Encapsulate (foundRenderer.bounds);
          }
       }
 
