@@ -33,25 +33,25 @@ public static class Player
    // Runs one command; false once the player has quit.
    public static bool Execute(string line)
    {
-      string[] w = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-      if (w.Length == 0) return true;
+      string[] words = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+      if (words.Length == 0) return true;
       try
       {
-         switch (w[0])
+         switch (words[0])
          {
-            case "wait": EngineHost.Wait(Number(w[1]), Step); break;
+            case "wait": EngineHost.Wait(Number(words[1]), Step); break;
             case "show": Show(); break;
-            case "tap": EngineHost.Touch(EngineHost.ScreenPointOf(Named(w[1]))); Frames(2); break;
-            case "click": EngineHost.MouseDown(EngineHost.ScreenPointOf(Named(w[1]))); Frames(2); break;
-            case "key": EngineHost.Key((KeyCode)Enum.Parse(typeof(KeyCode), w[1], true)); Frames(2); break;
-            case "focus": EngineHost.Focus(bool.Parse(w[1])); break;
-            case "move": Named(w[1]).transform.position = new Vector3(Number(w[2]), Number(w[3]), Number(w[4])); break;
-            case "rpm": Named("Tractor").GetComponent<Drivetrain>().rpm = Number(w[1]); break;
-            case "screen": EngineHost.SetScreen((int)Number(w[1]), (int)Number(w[2]), Number(w[3])); break;
-            case "load": EngineHost.LoadScene(w[1]); Frames(1); break;
-            case "send": uScriptCustomEvent.SendCustomEvent(w[1], uScriptCustomEvent.SendGroup.All, null); Frames(1); break;
+            case "tap": EngineHost.Touch(EngineHost.ScreenPointOf(Named(words[1]))); Frames(2); break;
+            case "click": EngineHost.MouseDown(EngineHost.ScreenPointOf(Named(words[1]))); Frames(2); break;
+            case "key": EngineHost.Key((KeyCode)Enum.Parse(typeof(KeyCode), words[1], true)); Frames(2); break;
+            case "focus": EngineHost.Focus(bool.Parse(words[1])); break;
+            case "move": Named(words[1]).transform.position = new Vector3(Number(words[2]), Number(words[3]), Number(words[4])); break;
+            case "rpm": Named("Tractor").GetComponent<Drivetrain>().rpm = Number(words[1]); break;
+            case "screen": EngineHost.SetScreen((int)Number(words[1]), (int)Number(words[2]), Number(words[3])); break;
+            case "load": EngineHost.LoadScene(words[1]); Frames(1); break;
+            case "send": uScriptCustomEvent.SendCustomEvent(words[1], uScriptCustomEvent.SendGroup.All, null); Frames(1); break;
             case "quit": EngineHost.Quit(); return false;
-            default: EngineHost.Print("unknown command: " + w[0]); break;
+            default: EngineHost.Print("unknown command: " + words[0]); break;
          }
       }
       catch (PlayerError e)
@@ -118,7 +118,7 @@ public static class Player
    // Prints the level, the time scale and every active object with its position and texts.
    public static void Show()
    {
-      EngineHost.Print("level " + Application.loadedLevel + " " + Application.loadedLevelName + ", time scale " + F(Time.timeScale));
+      EngineHost.Print("level " + Application.loadedLevel + " " + Application.loadedLevelName + ", time scale " + Format(Time.timeScale));
       foreach (GameObject root in EngineHost.Roots())
       {
          ShowObject(root, "  ");
@@ -128,9 +128,9 @@ public static class Player
    static void ShowObject(GameObject go, string indent)
    {
       if (!go.active) return;
-      StringBuilder s = new StringBuilder(indent + go.name + " " + V(go.transform.position));
-      if (go.transform.eulerAngles != Vector3.zero) s.Append(" rot " + V(go.transform.eulerAngles));
-      if (go.transform.localScale != Vector3.one) s.Append(" scale " + V(go.transform.localScale));
+      StringBuilder s = new StringBuilder(indent + go.name + " " + Format(go.transform.position));
+      if (go.transform.eulerAngles != Vector3.zero) s.Append(" rot " + Format(go.transform.eulerAngles));
+      if (go.transform.localScale != Vector3.one) s.Append(" scale " + Format(go.transform.localScale));
       GUIText guiText = go.GetComponent<GUIText>();
       if (guiText != null) s.Append(" text \"" + guiText.text.Replace("\n", " | ") + "\"");
       UILabel label = go.GetComponent<UILabel>();
@@ -146,11 +146,11 @@ public static class Player
          if (!renderer.enabled) s.Append(" renderer off");
          Material material = renderer.sharedMaterial;
          if (material != null) s.Append(" material " + material.name);
-         if (material != null && material.mainTextureOffset != Vector2.zero) s.Append(" offset (" + F(material.mainTextureOffset.x) + ", " + F(material.mainTextureOffset.y) + ")");
+         if (material != null && material.mainTextureOffset != Vector2.zero) s.Append(" offset (" + Format(material.mainTextureOffset.x) + ", " + Format(material.mainTextureOffset.y) + ")");
          if (material != null && material.mainTexture != null) s.Append(" image " + material.mainTexture.width + "x" + material.mainTexture.height);
       }
       AudioSource audio = go.GetComponent<AudioSource>();
-      if (audio != null && audio.pitch != 1) s.Append(" pitch " + F(audio.pitch));
+      if (audio != null && audio.pitch != 1) s.Append(" pitch " + Format(audio.pitch));
       EngineHost.Print(s.ToString());
       for (int i = 0; i < go.transform.childCount; i++)
       {
@@ -158,14 +158,14 @@ public static class Player
       }
    }
 
-   static string F(float f)
+   static string Format(float f)
    {
       string s = f.ToString("0.###", CultureInfo.InvariantCulture);
       return s == "-0" ? "0" : s;
    }
 
-   static string V(Vector3 v)
+   static string Format(Vector3 v)
    {
-      return "(" + F(v.x) + ", " + F(v.y) + ", " + F(v.z) + ")";
+      return "(" + Format(v.x) + ", " + Format(v.y) + ", " + Format(v.z) + ")";
    }
 }

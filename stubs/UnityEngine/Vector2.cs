@@ -61,7 +61,7 @@ namespace UnityEngine
 
       public override string ToString()
       {
-         return "(" + Vector3.F(x) + ", " + Vector3.F(y) + ")";
+         return "(" + Vector3.Format(x) + ", " + Vector3.Format(y) + ")";
       }
    }
 }

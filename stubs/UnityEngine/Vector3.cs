@@ -103,11 +103,11 @@ namespace UnityEngine
 
       public override string ToString()
       {
-         return "(" + F(x) + ", " + F(y) + ", " + F(z) + ")";
+         return "(" + Format(x) + ", " + Format(y) + ", " + Format(z) + ")";
       }
 
       // One decimal, without a sign on a value that rounds to zero (as Unity's Mono prints it).
-      internal static string F(float v)
+      internal static string Format(float v)
       {
          string s = v.ToString("F1", CultureInfo.InvariantCulture);
          return s == "-0.0" ? "0.0" : s;
