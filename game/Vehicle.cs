@@ -390,7 +390,7 @@ uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_83 = new uScri
     bool logic_uScriptAct_SetFloat_Out_83 = true;
 
     GameObject logic_uScriptAct_GetPositionAndRotation_Target_91 ;
-    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_91 = (bool) false;
+    bool logic_uScriptAct_GetPositionAndRotation_GetLocal_91 = (bool) true;
 private Vector3 logic_uScriptAct_GetPositionAndRotation_Position_91 ;
 private Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_91 ;
 private Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_91 ;
@@ -1970,8 +1970,8 @@ uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScrip
 	}
 
 	/// <summary>
-	/// Runs once per uScript start. It copies the COG object's position, read with GetLocal false,
-	/// into the Rigidbody's centerOfMass.
+	/// Runs once per uScript start. It copies the COG object's position, read with GetLocal true
+	/// (relative to the vehicle, as centerOfMass is), into the Rigidbody's centerOfMass.
 	/// </summary>
 	void Relay_In_91()
 	{
